@@ -1,0 +1,7 @@
+namespace VellaNo.Framework
+{
+    public interface IService
+    {
+        void Run(ServiceCenter center, IServiceArgs args);
+    }
+}

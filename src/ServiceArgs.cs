@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+namespace VellaNo.Framework
+{
+    public class ServiceArgs : Dictionary<string, object>, IServiceArgs { }
+}
